@@ -45,4 +45,20 @@ namespace PCDLRN
         [PreserveSig()]
         System.Int32 GetSize();
     }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("F986BF3D-0E42-473B-BC14-2421F8C43973")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    public interface MiniroutineInfo
+    {
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("3BC8CF30-4577-48EC-9D9A-14AB5A7BF823")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    public interface MiniroutineTimeInfo
+    {
+    }
 }
